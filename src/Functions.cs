@@ -48,14 +48,14 @@ namespace ZalleDor
                 {
                     foreach (string line in FileFunctions.ReadAsciiFile(path, true))
                     {
-                        VariablesWatchListRecords temp = new VariablesWatchListRecords();
+                        VariablesWatchListRecords record = new VariablesWatchListRecords();
 
                         var data = StringFunctions.ParseCommaDelimitedData(line);
 
-                        temp.Call = data[0];
-                        temp.Description = data[1];
+                        record.Call = data[0];
+                        record.Description = data[1];
 
-                        WatchListRecords.WatchlistRecords.Add(temp);
+                        WatchListRecords.WatchlistRecords.Add(record);
                     }
                 }
 
